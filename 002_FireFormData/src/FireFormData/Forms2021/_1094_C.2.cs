@@ -1,5 +1,7 @@
+using FireFormCode;
 using FireFormInterfaces;
 using FireFormInterfaces.Forms2021;
+using FireFormValidations;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -16,7 +16,5 @@ namespace FireFormData.Forms2021
             }
             return value;
         }
-
-        private static readonly string[] StateFiling = new string[0];
     }
 }

@@ -1,0 +1,7 @@
+namespace FireFormInterfaces
+{
+    public interface IFormValidation
+    {
+        ValidationResult Validate();
+    }
+}

@@ -1,0 +1,7 @@
+namespace FireFormInterfaces
+{
+    public interface IId
+    {
+        long Id { get; set; }
+    }
+}
