@@ -51,6 +51,9 @@ namespace FireFormPDF
             var stamper = new PdfStamper(new PdfReader(file), flat) { FormFlattening = true };
             stamper.Close();
             var reader = new PdfReader(flat.ToArray());
+            // The stretch factors lie close to 1, where iText's default of two decimals would
+            // round a few points of growth away.
+            ByteBuffer.HighPrecision = true;
 
             using (var output = new FileStream(target, FileMode.Create))
             {
