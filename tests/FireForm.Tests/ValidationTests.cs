@@ -178,6 +178,7 @@ namespace FireForm.Tests
             { f => f.ALE_member_of_AggALE_Group_No_ = null, "ALE_member_of_AggALE_Group_No_", "You must choose either Yes or No on Line 21" },
             { f => f.ALE_member_of_AggALE_Group_Yes_ = true, "ALE_member_of_AggALE_Group_Yes_", "Only one selection of 'a Yes' or 'a No' is allowed" },
             { f => { f.ALE_member_of_AggALE_Group_No_ = null; f.ALE_member_of_AggALE_Group_Yes_ = true; }, "ALE_member_of_AggALE_Group_Yes_", "If Yes is True on Line 21, then you must fill out at least one box in Part III column d and one entry in Part IV." },
+            { f => { f.ALE_member_of_AggALE_Group_No_ = null; f.ALE_member_of_AggALE_Group_Yes_ = true; f.Other_Name36_1_ = "Widget Subsidiary LLC"; f.Other_EIN_36_ = "98-7654321"; }, "ALE_member_of_AggALE_Group_Yes_", "If Yes is True on Line 21, then you must fill out at least one box in Part III column d and one entry in Part IV." },
             { f => f._12Month_MEC_No_ = true, "_12Month_MEC_No_", "Only one selection of 'a Yes' or 'a No' is allowed" },
             { f => f.Jan_MEC_Offer_No_ = true, "Jan_MEC_Offer_No_", "If Yes or No is True for Line 23a, Lines 24 - 35 must be blank." },
             { f => f.Dec_MEC_Offer_Yes_ = true, "Dec_MEC_Offer_Yes_", "If Yes or No is checked on any Lines from 24a-35a then Line 23 must be blank." },
