@@ -25,10 +25,9 @@ namespace FireFormPDF.Forms2021
         
         public const string RESOURCE_NAME = "92bdf17a-75c7-43fe-ad3d-feef72766c1a";
         /// <summary>
-        /// With 0, Recipient copies get one page per form with no fields on it. Other kinds still
-        /// get one form per page in slot 1, since counter starts at 1, which already reaches 0.
+        /// With 1, every "#" field gets the suffix "1" and each form gets its own page.
         /// </summary>
-        public const int FORMS_PER_PAGE = 0;
+        public const int FORMS_PER_PAGE = 1;
 
         // returns a list of the items in objects that can be operated on by this print class
         public List<I_1095_C> ExtractOperableItems(List<object> objects)

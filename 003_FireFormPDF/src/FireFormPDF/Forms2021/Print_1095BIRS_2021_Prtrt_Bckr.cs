@@ -24,7 +24,7 @@ namespace FireFormPDF.Forms2021
         /// GetManifestResourceStream returns null.
         /// </summary>
         public const string RESOURCE_NAME = "5ace2e5a-92b1-44fa-a80c-5c53d9df9398";
-        public const int FORMS_PER_PAGE = 0;
+        public const int FORMS_PER_PAGE = 1;
 
         public List<I_1095_B> ExtractOperableItems(List<object> objects)
         {
