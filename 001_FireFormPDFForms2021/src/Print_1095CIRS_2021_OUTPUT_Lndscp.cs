@@ -61,7 +61,7 @@ namespace FireFormPDF.Forms2021
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             Stream stream = assembly.GetManifestResourceStream( RESOURCE_NAME );
-            Generate generate = new Generate( stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Text );
+            Generate generate = new Generate( stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Normal );
 
             foreach ( var filledForm in filledOutForms )
             {
@@ -101,7 +101,7 @@ namespace FireFormPDF.Forms2021
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             Stream stream = assembly.GetManifestResourceStream( RESOURCE_NAME );
-            Generate generate = new Generate( stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Text );
+            Generate generate = new Generate( stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Normal );
 
             foreach ( var filledForm in filledOutForms )
             {

@@ -70,7 +70,7 @@ namespace FireFormPDF.Forms2021
             var a = Assembly.GetExecutingAssembly();
             // GetManifestResourceStream returns null when no resource of that name is embedded.
             var generator = new Generate(a.GetManifestResourceStream(RESOURCE_NAME), 
-                parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Normal);
+                parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Text);
  
             
             foreach (var fieldsSet in finalData)
@@ -115,7 +115,7 @@ namespace FireFormPDF.Forms2021
 
             var a = Assembly.GetExecutingAssembly();
             var generator = new Generate(a.GetManifestResourceStream(RESOURCE_NAME), 
-                parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Normal);
+                parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Text);
  
             
             foreach (var fieldsSet in finalData)

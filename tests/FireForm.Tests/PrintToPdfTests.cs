@@ -93,6 +93,20 @@ namespace FireForm.Tests
         }
 
         [Theory]
+        [InlineData(typeof(Print_1095CIRS_2021_OUTPUT_Lndscp), PrintParameters.PrintTypeEnum.Normal)]
+        [InlineData(typeof(Print_1095CIRS_2021_OUTPUT_Prtrt_Proof), PrintParameters.PrintTypeEnum.Text)]
+        public void EmployeeLayoutsKeepFieldsLiveOnlyForTheirOrientationsPrintType(Type printClass, PrintParameters.PrintTypeEnum live)
+        {
+            foreach (var printType in new[] { PrintParameters.PrintTypeEnum.Normal, PrintParameters.PrintTypeEnum.Text })
+            {
+                var fields = new PdfReader(PrintToPdf(printClass, new List<object> { Samples.Employee() },
+                    new PrintParameters { PrintType = printType })).AcroFields.Fields;
+
+                Assert.Equal(printType == live, fields.ContainsKey("Employee_First_Name_#1"));
+            }
+        }
+
+        [Theory]
         [InlineData(typeof(Print_1094CT_2021_FrVwng))]
         [InlineData(typeof(Print_1095CIRS_2021_FrVwng))]
         [InlineData(typeof(Print_1095CIRS_2021_OUTPUT_Prtrt))]
