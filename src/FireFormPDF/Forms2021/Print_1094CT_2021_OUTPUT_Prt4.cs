@@ -23,42 +23,37 @@ namespace FireFormPDF.Forms2021
 
 		public List<I_1094_C> ExtractOperableItems(List<object> objects)
 		{
-			var T = typeof(I_1094_C);
+			var type = typeof(I_1094_C);
 			// Keeps the I_1094_C items in input order and silently drops everything else. A null
 			// entry throws on GetType.
-			var Forms = objects.Where(q => T.IsAssignableFrom(q.GetType())).Select(q =>
-			{
-				return (I_1094_C)q;
-			}).ToList();
-
-			return Forms;
+			return objects.Where(q => type.IsAssignableFrom(q.GetType())).Select(q => (I_1094_C)q).ToList();
 		}
 
 		public Stream PrintToPDF(List<object> forms, PrintParameters parameters)
 		{
-			var Forms = ExtractOperableItems(forms);
+			var operableForms = ExtractOperableItems(forms);
 
-			if (Forms.Count == 0)
+			if (operableForms.Count == 0)
 			{
 				throw new Exception("No printable forms found");
 			}
 			var data = new List<List<FieldData>>();
-			foreach (var i in Forms)
+			foreach (var form in operableForms)
 			{
 				// Each item must be a concrete _1094_C, because any other I_1094_C gives null
 				// here.
-				var myForm = i as _1094_C;
+				var myForm = form as _1094_C;
 				data.Add(myForm.ToFieldData());
 			}
 			// With FORMS_PER_PAGE at 1, both modes give one page per record, with "#" names
 			// suffixed "1".
 			var filledData = FillFormsData(data, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OriginalPerPage);
 			var myAssembly = Assembly.GetExecutingAssembly();
-			var s = myAssembly.GetManifestResourceStream(RESOURCE_NAME);
-			var printer = new Generate(s, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.AcroFormsBacked);
-			foreach (var dw in filledData)
+			var template = myAssembly.GetManifestResourceStream(RESOURCE_NAME);
+			var printer = new Generate(template, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.AcroFormsBacked);
+			foreach (var page in filledData)
 			{
-				printer.ApplyDataToPage(dw);
+				printer.ApplyDataToPage(page);
 			}
 			// The PDF is copied into memory so the temp file can be deleted before returning.
 			var tempFile = Path.GetTempFileName();
@@ -73,25 +68,25 @@ namespace FireFormPDF.Forms2021
 
 		public void Print(List<object> forms, PrintParameters parameters)
 		{
-			var Forms = ExtractOperableItems(forms);
+			var operableForms = ExtractOperableItems(forms);
 
-			if (Forms.Count == 0)
+			if (operableForms.Count == 0)
 			{
 				throw new Exception("No printable forms found");
 			}
 			var data = new List<List<FieldData>>();
-			foreach (var i in Forms)
+			foreach (var form in operableForms)
 			{
-				var myForm = i as _1094_C;
+				var myForm = form as _1094_C;
 				data.Add(myForm.ToFieldData());
 			}
 			var filledData = FillFormsData(data, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OriginalPerPage);
 			var myAssembly = Assembly.GetExecutingAssembly();
-			var s = myAssembly.GetManifestResourceStream(RESOURCE_NAME);
-			var printer = new Generate(s, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.AcroFormsBacked);
-			foreach (var dw in filledData)
+			var template = myAssembly.GetManifestResourceStream(RESOURCE_NAME);
+			var printer = new Generate(template, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.AcroFormsBacked);
+			foreach (var page in filledData)
 			{
-				printer.ApplyDataToPage(dw);
+				printer.ApplyDataToPage(page);
 			}
 			var tempFiles = printer.SaveToFiles();
 			var render = new Render(tempFiles, parameters.PrePrintedOffset, parameters.PrePrintedSizeOffset);
@@ -106,7 +101,7 @@ namespace FireFormPDF.Forms2021
 		private List<List<FieldData>> FillFormsData(List<List<FieldData>> data, int numberOfFormsPerPage, bool sameRecipientPerPage)
 		{
 			var result = new List<List<FieldData>>();
-			if (sameRecipientPerPage == true)
+			if (sameRecipientPerPage)
 			{
 
 				foreach (var i in data)
@@ -117,7 +112,7 @@ namespace FireFormPDF.Forms2021
 						foreach (var j in i)
 						{
 							var newField = j.Clone();
-							if (newField.Name.Contains("#") == true)
+							if (newField.Name.Contains("#"))
 							{
 								newField.Name = newField.Name + c.ToString();
 							}
@@ -139,7 +134,7 @@ namespace FireFormPDF.Forms2021
 					foreach (var j in i)
 					{
 						var newField = j.Clone();
-						if (newField.Name.Contains("#") == true)
+						if (newField.Name.Contains("#"))
 						{
 							newField.Name = newField.Name + c.ToString();
 						}
