@@ -18,11 +18,6 @@ namespace FireFormPDF.Forms2021
     [Print("1095CIRS-2021-FrVwng.pdf")]
     public class Print_1095CIRS_2021_FrVwng : IPrint
     {
-        
-
-
-        
-        
         public const string RESOURCE_NAME = "773d277f-c3e9-4c95-a980-1cd6a6792fd6";
         /// <summary>
         /// With one slot per page, every "#" field gets the suffix 1 and each form gets its own
@@ -35,17 +30,13 @@ namespace FireFormPDF.Forms2021
         {
             Type type = typeof(I_1095_C);
             // GetType is called on each entry, so a null entry in objects throws here.
-            var list = objects.Where(q => type.IsAssignableFrom(q.GetType())).Select(q => (I_1095_C)q).ToList();
-            return list;
-
+            return objects.Where(q => type.IsAssignableFrom(q.GetType())).Select(q => (I_1095_C)q).ToList();
         }
 
         public Stream PrintToPDF(List<object> forms, PrintParameters parameters)
         {
-            
-        
             var operableFormsList = ExtractOperableItems(forms);
-          
+
             if (operableFormsList.Count == 0)
             {
                 throw new Exception("No printable forms found");
@@ -67,18 +58,16 @@ namespace FireFormPDF.Forms2021
             var finalData = FillFormsData(fields, FORMS_PER_PAGE,
                 parameters.FormKind == PrintParameters.FormKindEnum.Recipient);
 
-            var a = Assembly.GetExecutingAssembly();
+            var assembly = Assembly.GetExecutingAssembly();
             // GetManifestResourceStream returns null when no resource of that name is embedded.
-            var generator = new Generate(a.GetManifestResourceStream(RESOURCE_NAME), 
+            var generator = new Generate(assembly.GetManifestResourceStream(RESOURCE_NAME),
                 parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Normal);
- 
-            
+
             foreach (var fieldsSet in finalData)
             {
                 generator.ApplyDataToPage(fieldsSet);
             }
-            
-            
+
             var tempPath = Path.GetTempFileName();
             generator.Save(tempPath);
             // The bytes are copied into memory so the temp file can be deleted before the stream
@@ -88,14 +77,11 @@ namespace FireFormPDF.Forms2021
             File.Delete(tempPath);
             return stream;
         }
-        
-        
+
         public void Print(List<object> forms, PrintParameters parameters)
         {
-            
-        
             var operableFormsList = ExtractOperableItems(forms);
-          
+
             if (operableFormsList.Count == 0)
             {
                 throw new Exception("No printable forms found");
@@ -113,23 +99,19 @@ namespace FireFormPDF.Forms2021
             var finalData = FillFormsData(fields, FORMS_PER_PAGE,
                 parameters.FormKind == PrintParameters.FormKindEnum.Recipient);
 
-            var a = Assembly.GetExecutingAssembly();
-            var generator = new Generate(a.GetManifestResourceStream(RESOURCE_NAME), 
+            var assembly = Assembly.GetExecutingAssembly();
+            var generator = new Generate(assembly.GetManifestResourceStream(RESOURCE_NAME),
                 parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Normal);
- 
-            
+
             foreach (var fieldsSet in finalData)
             {
                 generator.ApplyDataToPage(fieldsSet);
             }
-            
-            
-            var tempPath = generator.SaveToFiles();
-            var render = new Render(tempPath, parameters.PrePrintedOffset, parameters.PrePrintedSizeOffset);
+
+            var tempPaths = generator.SaveToFiles();
+            var render = new Render(tempPaths, parameters.PrePrintedOffset, parameters.PrePrintedSizeOffset);
             render.PrintPdf();
         }
-
-     
 
         /// <summary>
         /// Fields whose name contains "#" get a 1-based slot number appended, e.g. "Name#" in slot

@@ -15,7 +15,7 @@ namespace FireFormPDF.Forms2021
     /// this class to its form type, year and template file.
     /// </summary>
     [FormType("1095-C")]
-    [FormYear((short)2021)]
+    [FormYear(2021)]
     [Print("1095CIRS-2021-Prtrt-Backer.pdf")]
     public class Print_1095CIRS_2021_Prtrt_Backer : IPrint
     {
@@ -35,9 +35,8 @@ namespace FireFormPDF.Forms2021
         public List<I_1095_C> ExtractOperableItems( List<object> objects )
         {
             var type = typeof( I_1095_C );
-            var selected = objects.Where( q => type.IsAssignableFrom( q.GetType() ) )
+            return objects.Where( q => type.IsAssignableFrom( q.GetType() ) )
                 .Select( q => (I_1095_C)q ).ToList();
-            return selected;
         }
         public Stream PrintToPDF( List<object> forms, PrintParameters parameters )
         {
@@ -71,7 +70,7 @@ namespace FireFormPDF.Forms2021
             // Save takes a path, so the output goes through a temporary file that is deleted
             // before the stream is returned.
             string tempFilePath = Path.GetTempFileName();
-                                                          // Save the generated document to the temporary file
+            // Save the generated document to the temporary file
             generate.Save( tempFilePath );
 
             // Read file back to MemoryStream
@@ -146,7 +145,7 @@ namespace FireFormPDF.Forms2021
             }
             // every dataEntry is a page
             int formCounter = 1;
-            var newList2 = new List<FieldData>();
+            var pageFields = new List<FieldData>();
             foreach ( var dataEntry in data )
             {
                 foreach ( var field in dataEntry )
@@ -156,23 +155,23 @@ namespace FireFormPDF.Forms2021
                     {
                         newField.Name += formCounter;
                     }
-                    newList2.Add( newField );
+                    pageFields.Add( newField );
                 }
                 // A full page is flushed and the counter restarts at 1 after the increment. With 2
                 // slots, 3 forms give pages [1,2] and [3].
                 if ( formCounter >= numberOfFormsPerPage )
                 {
-                    newData.Add( newList2 );
+                    newData.Add( pageFields );
                     formCounter = 0;
-                    newList2 = new List<FieldData>();
+                    pageFields = new List<FieldData>();
                 }
 
                 formCounter++;
             }
 
-            if ( newList2.Count > 0 ) // add last page if not empty
+            if ( pageFields.Count > 0 ) // add last page if not empty
             {
-                newData.Add( newList2 );
+                newData.Add( pageFields );
             }
             return newData;
         }
