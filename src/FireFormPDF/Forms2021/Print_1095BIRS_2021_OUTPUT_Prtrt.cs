@@ -31,8 +31,7 @@ namespace FireFormPDF.Forms2021
             Type interfaceType = typeof(I_1095_B);
             // Filters the input down to I_1095_B items and keeps their order; a null entry throws
             // on GetType.
-            List<I_1095_B> forms2021List = objects.Where(q => interfaceType.IsAssignableFrom(q.GetType())).Select(q => (I_1095_B)q).ToList<I_1095_B>();
-            return forms2021List;
+            return objects.Where(q => interfaceType.IsAssignableFrom(q.GetType())).Select(q => (I_1095_B)q).ToList();
         }
 
         public Stream PrintToPDF(List<object> forms, PrintParameters parameters)
@@ -44,16 +43,16 @@ namespace FireFormPDF.Forms2021
                 throw new Exception("No printable forms found");
             }
 
-            List<List<FieldData>> IList1095 = new List<List<FieldData>>();
+            List<List<FieldData>> formFields = new List<List<FieldData>>();
             foreach (I_1095_B item in forms2021List)
             {
-                _1095_B _1095 = item as _1095_B;
-                IList1095.Add(_1095.ToFieldData());
+                _1095_B form = item as _1095_B;
+                formFields.Add(form.ToFieldData());
             }
 
             // Regroups the per-form field lists into pages. With 1 per page, each form becomes its
             // own page and its "#" fields end in 1.
-            List<List<FieldData>> FDList = FillFormsData(IList1095, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.SameRecipientPerPage);
+            List<List<FieldData>> FDList = FillFormsData(formFields, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.SameRecipientPerPage);
 
             Assembly curAssm = Assembly.GetExecutingAssembly();
             Stream inputpdfstream = curAssm.GetManifestResourceStream(RESOURCE_NAME);
@@ -70,7 +69,7 @@ namespace FireFormPDF.Forms2021
 
             // Reads the file fully into memory, which lets the temp file be deleted before the
             // stream goes back to the caller.
-            MemoryStream m = new MemoryStream(System.IO.File.ReadAllBytes(pdfLocation));
+            MemoryStream m = new MemoryStream(File.ReadAllBytes(pdfLocation));
             m.Position = 0;
 
             File.Delete(pdfLocation);
@@ -86,14 +85,14 @@ namespace FireFormPDF.Forms2021
                 throw new Exception("No printable forms found");
             }
 
-            List<List<FieldData>> IList1095 = new List<List<FieldData>>();
+            List<List<FieldData>> formFields = new List<List<FieldData>>();
             foreach (I_1095_B item in forms2021List)
             {
-                _1095_B _1095 = item as _1095_B;
-                IList1095.Add(_1095.ToFieldData());
+                _1095_B form = item as _1095_B;
+                formFields.Add(form.ToFieldData());
             }
 
-            List<List<FieldData>> FDList = FillFormsData(IList1095, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.SameRecipientPerPage);
+            List<List<FieldData>> FDList = FillFormsData(formFields, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.SameRecipientPerPage);
 
             Assembly curAssm = Assembly.GetExecutingAssembly();
             Stream inputpdfstream = curAssm.GetManifestResourceStream(RESOURCE_NAME);
@@ -117,7 +116,7 @@ namespace FireFormPDF.Forms2021
         /// </summary>
         private List<List<FieldData>> FillFormsData(List<List<FieldData>> data, int numberOfFormsPerPage, bool sameRecipientPerPage)
         {
-            List<List<FieldData>> ToRePrint = new List<List<FieldData>>();
+            List<List<FieldData>> pages = new List<List<FieldData>>();
 
             if (sameRecipientPerPage)
             {
@@ -136,7 +135,7 @@ namespace FireFormPDF.Forms2021
                             formList.Add(newItem);
                         }
                     }
-                    ToRePrint.Add(formList);
+                    pages.Add(formList);
                 }
             }
             else
@@ -156,7 +155,7 @@ namespace FireFormPDF.Forms2021
                     }
                     if (FormCount >= numberOfFormsPerPage)
                     {
-                        ToRePrint.Add(formList);
+                        pages.Add(formList);
                         // Reset to 0 because the increment that follows makes the next page start
                         // at slot 1.
                         FormCount = 0;
@@ -166,9 +165,9 @@ namespace FireFormPDF.Forms2021
                 }
                 // Keeps a final page that has fewer forms than slots.
                 if (formList.Count > 0)
-                    ToRePrint.Add(formList);
+                    pages.Add(formList);
             }
-            return ToRePrint;
+            return pages;
         }
     }
 }

@@ -31,8 +31,7 @@ namespace FireFormPDF.Forms2021
             Type interfaceType = typeof(I_1095_B);
             // Keeps only the I_1095_B items, in their input order; a null item throws when GetType
             // is called.
-            List<I_1095_B> forms2021List = objects.Where(q => interfaceType.IsAssignableFrom(q.GetType())).Select(q => (I_1095_B)q).ToList<I_1095_B>();
-            return forms2021List;
+            return objects.Where(q => interfaceType.IsAssignableFrom(q.GetType())).Select(q => (I_1095_B)q).ToList();
         }
 
         public Stream PrintToPDF(List<object> forms, PrintParameters parameters)
@@ -44,16 +43,16 @@ namespace FireFormPDF.Forms2021
                 throw new Exception("No printable forms found");
             }
 
-            List<List<FieldData>> IList1095 = new List<List<FieldData>>();
+            List<List<FieldData>> formFields = new List<List<FieldData>>();
             foreach (I_1095_B item in forms2021List)
             {
-                _1095_B _1095 = item as _1095_B;
-                IList1095.Add(_1095.ToFieldData());
+                _1095_B form = item as _1095_B;
+                formFields.Add(form.ToFieldData());
             }
 
             // Converts the per-form field lists into per-page lists, numbering fields whose names
             // contain "#".
-            List<List<FieldData>> FDList = FillFormsData(IList1095, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.SameRecipientPerPage);
+            List<List<FieldData>> FDList = FillFormsData(formFields, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.SameRecipientPerPage);
 
             Assembly curAssm = Assembly.GetExecutingAssembly();
             Stream inputpdfstream = curAssm.GetManifestResourceStream(RESOURCE_NAME);
@@ -71,7 +70,7 @@ namespace FireFormPDF.Forms2021
 
             // The temp file's bytes are copied into memory so the file can be deleted before the
             // stream is returned.
-            MemoryStream m = new MemoryStream(System.IO.File.ReadAllBytes(pdfLocation));
+            MemoryStream m = new MemoryStream(File.ReadAllBytes(pdfLocation));
             m.Position = 0;
 
             File.Delete(pdfLocation);
@@ -87,14 +86,14 @@ namespace FireFormPDF.Forms2021
                 throw new Exception("No printable forms found");
             }
 
-            List<List<FieldData>> IList1095 = new List<List<FieldData>>();
+            List<List<FieldData>> formFields = new List<List<FieldData>>();
             foreach (I_1095_B item in forms2021List)
             {
-                _1095_B _1095 = item as _1095_B;
-                IList1095.Add(_1095.ToFieldData());
+                _1095_B form = item as _1095_B;
+                formFields.Add(form.ToFieldData());
             }
 
-            List<List<FieldData>> FDList = FillFormsData(IList1095, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.SameRecipientPerPage);
+            List<List<FieldData>> FDList = FillFormsData(formFields, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.SameRecipientPerPage);
 
             Assembly curAssm = Assembly.GetExecutingAssembly();
             Stream inputpdfstream = curAssm.GetManifestResourceStream(RESOURCE_NAME);
@@ -118,7 +117,7 @@ namespace FireFormPDF.Forms2021
         /// </summary>
         private List<List<FieldData>> FillFormsData(List<List<FieldData>> data, int numberOfFormsPerPage, bool sameRecipientPerPage)
         {
-            List<List<FieldData>> ToRePrint = new List<List<FieldData>>();
+            List<List<FieldData>> pages = new List<List<FieldData>>();
 
             if (sameRecipientPerPage)
             {
@@ -136,7 +135,7 @@ namespace FireFormPDF.Forms2021
                             formList.Add(newItem);
                         }
                     }
-                    ToRePrint.Add(formList);
+                    pages.Add(formList);
                 }
             }
             else
@@ -156,7 +155,7 @@ namespace FireFormPDF.Forms2021
                     }
                     if (FormCount >= numberOfFormsPerPage)
                     {
-                        ToRePrint.Add(formList);
+                        pages.Add(formList);
                         // Set to 0 because the increment below makes the next page start again at
                         // slot 1.
                         FormCount = 0;
@@ -166,9 +165,9 @@ namespace FireFormPDF.Forms2021
                 }
                 // Adds any remaining forms as a final page.
                 if (formList.Count > 0)
-                    ToRePrint.Add(formList);
+                    pages.Add(formList);
             }
-            return ToRePrint;
+            return pages;
         }
     }
 }
