@@ -671,7 +671,7 @@ namespace FireFormData.Forms2021
             }
         }
 
-        // Validation region
+        #region Validation
         private string PayerToField(string payerFieldName)
         {
             // This maps a generic payer member name to this form's property name. It must stay in
@@ -738,9 +738,7 @@ namespace FireFormData.Forms2021
             _payerFields.Add(nameof(ALE_Phone_Number_));
             _payerFields.Add(nameof(ALE_Email_));
 
-            IFireFormPayer payer = this;
-            if (payer != null)
-                PayerValidation(payer);
+            PayerValidation(this);
             // Recipient validation runs only when this object also implements IFireFormRecipient.
             var recipient = this as IFireFormRecipient;
             if (recipient != null)
@@ -750,54 +748,54 @@ namespace FireFormData.Forms2021
             var isPayerValid = true;
             var isRecipientValid = true;
             var isValid = true;
-            var insults = new List<string>();
-            var types = new HashSet<string>();
+            var entries = new List<string>();
+            var formMessages = new HashSet<string>();
             // Only failed results are kept, grouped by the field they name. Passing results never
             // reach the output.
             var grouped = _formErrors.Where(q => !q.IsValid).GroupBy(
                 q => q.Field,
                 (key, g) => new { field = key, validators = g.ToList() });
-            foreach (var eror in grouped)
+            foreach (var fieldErrors in grouped)
             {
                 isValid = false;
-                var sb = new List<string>();
+                var fieldMessages = new List<string>();
                 // Messages are deduplicated by text within each field and keep their first-seen
                 // order. For example, two results "A" and one "B" on one field give "A|B".
-                foreach (var good in eror.validators.Distinct())
+                foreach (var validator in fieldErrors.validators.Distinct())
                 {
-                    if (!sb.Contains(good.Message))
-                        sb.Add(good.Message);
+                    if (!fieldMessages.Contains(validator.Message))
+                        fieldMessages.Add(validator.Message);
                     // Every distinct message across all fields is also collected for the combined
                     // "form" entry.
-                    types.Add(good.Message);
+                    formMessages.Add(validator.Message);
                 }
-                string messages = string.Join("|", sb);
+                string messages = string.Join("|", fieldMessages);
                 // A field can count as both payer and recipient, in which case it clears both
                 // flags.
-                if (_payerFields.Contains(eror.field))
+                if (_payerFields.Contains(fieldErrors.field))
                     isPayerValid = false;
-                if (_recipientFields.Contains(eror.field))
+                if (_recipientFields.Contains(fieldErrors.field))
                     isRecipientValid = false;
                 // The entry takes the form "Field":"msg1|msg2". Neither the field name nor the
                 // messages are escaped.
-                insults.Add($@"""{eror.field}"":""{messages}""");
+                entries.Add($@"""{fieldErrors.field}"":""{messages}""");
             }
             // The flags are added only when false. A valid payer or recipient produces no flag
             // entry at all.
             if (!isPayerValid)
-                insults.Add($@"""{"isPayerValid"}"":""{"false"}""");
+                entries.Add(@"""isPayerValid"":""false""");
             if (!isRecipientValid)
-                insults.Add($@"""{"isRecipientValid"}"":""{"false"}""");
+                entries.Add(@"""isRecipientValid"":""false""");
             // The "form" entry appears only when at least one message exists.
-            string formError = string.Join("|", types);
+            string formError = string.Join("|", formMessages);
             if (formError.Length > 0)
-                insults.Add($@"""{"form"}"":""{formError}""");
+                entries.Add($@"""form"":""{formError}""");
             // With no errors, the result is "{  }" and isValid is true. A missing postal code
             // alone gives { "ALE_zipcode_":"m", "isPayerValid":"false", "form":"m" }, where m is
             // the required-field message.
-            string erorObject = "{ " + string.Join(", ", insults) + " }";
-            return new ValidationResult(Id, isValid, $"{erorObject}");
+            string errorObject = "{ " + string.Join(", ", entries) + " }";
+            return new ValidationResult(Id, isValid, errorObject);
         }
-        // End region
+        #endregion
     }
 }

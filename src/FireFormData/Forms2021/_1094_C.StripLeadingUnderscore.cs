@@ -5,7 +5,7 @@ namespace FireFormData.Forms2021
         private string StripLeadingUnderscore(string value)
         {
             // Strings under two characters are returned unchanged.
-            if (!(value.Length < 2))
+            if (value.Length >= 2)
             {
                 // Only an underscore followed by a digit is removed: "_1094" becomes "1094", "_A1"
                 // stays.
