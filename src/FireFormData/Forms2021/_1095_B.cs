@@ -7,7 +7,7 @@ using FireFormPDF;
 namespace FireFormData.Forms2021
 {
     /// <summary>
-    /// Data for the 2021 Form 1095-B (the rest of the partial class).
+    /// Data for the 2021 Form 1095-B.
     /// </summary>
     [FormYear(2021)]
     [FormType("1095-B")]
